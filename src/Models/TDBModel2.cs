@@ -1,0 +1,20 @@
+namespace DrataRo.Models
+{
+    using System.Data.Entity;
+    using System.Data.Entity.Infrastructure;
+
+public partial class TDBModel2 : DbContext
+{
+    public TDBModel2()
+        : base("name=TDBModel2")
+    {
+    }
+
+    protected override void OnModelCreating(DbModelBuilder modelBuilder)
+    {
+        throw new UnintentionalCodeFirstException();
+    }
+
+    public virtual DbSet<tnuser> tnusers { get; set; }
+}
+}
