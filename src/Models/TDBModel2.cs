@@ -12,7 +12,7 @@ public partial class TDBModel2 : DbContext
 
     protected override void OnModelCreating(DbModelBuilder modelBuilder)
     {
-        throw new UnintentionalCodeFirstException();
+        modelBuilder.Entity<tnuser>().HasKey(x => x.u_id);
     }
 
     public virtual DbSet<tnuser> tnusers { get; set; }
