@@ -1,7 +1,6 @@
 namespace DrataRo.Models
 {
     using System.Data.Entity;
-    using System.Data.Entity.Infrastructure;
 
 public partial class TDBModel2 : DbContext
 {
